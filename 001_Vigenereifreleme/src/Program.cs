@@ -9,4 +9,19 @@ namespace Vigenere_Şifreleme
        public static string secilialfabe = "ABCÇDEFGĞHIİJKLMNOÖPRSŞTUÜVYZ"; // Seçili alfabe
        public static string secilidil = "Türkçe"; // Seçili dil
     }
+
+    internal static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            // Başka bir kopya çalışıyorsa çık
+            if (!TekilKontrol.KilidiAl()) return;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Ekran değiştiren bir buton olmadığı için iki ekran da açılır
+            new SifreCoz().Show();
+            Application.Run(new SifrelemeEkrani());
+        }
+    }
 }
