@@ -99,7 +99,7 @@ namespace Vigenere_Şifreleme
             // Þifrelenmiþ metni json dosyasýna kaydetme
             string json = JsonSerializer.Serialize(new
             {
-                cozulmusMetin = cozulmusMetin,
+                cozulmusMetin = cozulmusMetin.ToString(),
             });
 
             try

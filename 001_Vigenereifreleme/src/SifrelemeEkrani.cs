@@ -97,7 +97,7 @@ namespace Vigenere_Şifreleme
             // Þifrelenmiþ metni json dosyasýna kaydetme
             string json = JsonSerializer.Serialize(new
             {
-                sifrelenmisMetin = sifrelenmisMetin,
+                sifrelenmisMetin = sifrelenmisMetin.ToString(),
             });
 
             try

@@ -10,13 +10,14 @@ namespace Vigenere_Şifreleme
         // Kilidi al; başka bir kopya tutuyorsa false döner
         public static bool KilidiAl()
         {
-            mutex = new Mutex(true, "Vigenere_Şifreleme", out bool yeniOlusturuldu);
+            var yeniMutex = new Mutex(true, "Vigenere_Şifreleme", out bool yeniOlusturuldu);
             if (!yeniOlusturuldu)
             {
-                mutex.Dispose();
-                mutex = null;
+                yeniMutex.Dispose();
+                return false;
             }
-            return yeniOlusturuldu;
+            mutex = yeniMutex;
+            return true;
         }
 
         // Mutex'i serbest bırak; kilit tutulmuyorsa bir şey yapmaz

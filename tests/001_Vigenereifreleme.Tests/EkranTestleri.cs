@@ -1,0 +1,101 @@
+using System.Text.Json;
+using Xunit;
+
+namespace Vigenere_Şifreleme.Testler
+{
+    public class EkranTestleri
+    {
+        // Ekranların JSON'u yazdığı yol; Linux'ta çalışma klasöründe bu adla bir dosyadır
+        private const string JsonYolu = @"C:\Users\kullanici\Desktop\Vigenere Sifreleme\GUI\bin\Debug\net8.0-windows\sifrelenmis_veri.json";
+
+        private static string Calistir(Form ekran, string metinKutusu, string buton, string metin, string anahtar)
+        {
+            ekran.Show();
+            ekran.Kontrol<TextBox>(metinKutusu).Text = metin;
+            ekran.Kontrol<TextBox>("anahtarKelimeTextBox").Text = anahtar;
+            var sonuc = ekran.Kontrol<RichTextBox>("textBoxFlowRenklendirme");
+            ekran.Tikla(buton);
+            FormYardimcisi.Bekle(() => sonuc.Text != "");
+            return sonuc.Text;
+        }
+
+        private static string Sifrele(string metin, string anahtar)
+        {
+            using var ekran = new SifrelemeEkrani();
+            return Calistir(ekran, "duzMetinTextBox", "sifreleButton", metin, anahtar);
+        }
+
+        private static string Coz(string metin, string anahtar)
+        {
+            using var ekran = new SifreCoz();
+            return Calistir(ekran, "sifreliMetinTextBox", "cozButton", metin, anahtar);
+        }
+
+        private static string KayitliMetin(string ad) => JsonDocument.Parse(File.ReadAllText(JsonYolu)).RootElement.GetProperty(ad).GetString();
+
+        [Fact]
+        public void Sifrele_harfleri_kaydirir_digerlerini_korur_ve_kaydeder()
+        {
+            using var ekran = new SifrelemeEkrani();
+            Assert.Equal("Bcç, 1!", Calistir(ekran, "duzMetinTextBox", "sifreleButton", "Abc, 1!", "b"));
+            FormYardimcisi.Bekle(() => ekran.Kontrol<Label>("label4").Text != "");
+            Assert.Equal("Þifrelenmiþ Metin:", ekran.Kontrol<Label>("label4").Text);
+            Assert.Equal("Bcç, 1!", KayitliMetin("sifrelenmisMetin"));
+        }
+
+        [Fact]
+        public void Coz_kirpilan_girdiyi_geri_cevirir_ve_kaydeder()
+        {
+            Assert.Equal("Abc, 1!", Coz("  Bcç, 1!  ", " b "));
+            Assert.Equal("Abc, 1!", KayitliMetin("cozulmusMetin"));
+        }
+
+        [Fact]
+        public void Bos_metin_veya_anahtar_mesaj_gosterir_ve_hesaplamaz()
+        {
+            using var sifreleme = new SifrelemeEkrani();
+            using var cozme = new SifreCoz();
+            foreach (var (ekran, metinKutusu, buton, metin, anahtar) in new (Form, string, string, string, string)[]
+            {
+                (sifreleme, "duzMetinTextBox", "sifreleButton", "abc", ""),
+                (cozme, "sifreliMetinTextBox", "cozButton", "   ", "b"),
+            })
+            {
+                ekran.Show();
+                ekran.Kontrol<TextBox>(metinKutusu).Text = metin;
+                ekran.Kontrol<TextBox>("anahtarKelimeTextBox").Text = anahtar;
+                var mesajlar = FormYardimcisi.Cevapla(() => ekran.Tikla(buton));
+                Assert.Contains("anahtar kelime", Assert.Single(mesajlar));
+                Assert.Equal("", ekran.Kontrol<RichTextBox>("textBoxFlowRenklendirme").Text);
+            }
+        }
+
+        [Fact]
+        public void Alfabe_disi_harf_sifrelemede_uyari_cozmede_diyez_olur()
+        {
+            Assert.Equal("bAlfabe Uyuşmazlığıb", Sifrele("aqa", "b"));
+            Assert.Equal("#", Coz("q", "b"));
+        }
+
+        [Fact]
+        public void Anahtardaki_harf_olmayan_karakter_harfi_kaydirmaz_ve_ilerlemez()
+        {
+            Assert.Equal("bbc", Sifrele("abc", "b1"));
+            Assert.Equal("abc", Coz("bbc", "b1"));
+        }
+
+        [Fact]
+        public void Kilit_tutulurken_ikinci_kopya_acilmaz_ekran_kapaninca_birakilir()
+        {
+            Assert.True(TekilKontrol.KilidiAl());
+            int acikEkranlar = Application.OpenForms.Count;
+            typeof(SifreCoz).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Equal(acikEkranlar, Application.OpenForms.Count);
+
+            new SifrelemeEkrani().Dispose();
+            TekilKontrol.SerbestBirak();
+            Assert.True(TekilKontrol.KilidiAl());
+            TekilKontrol.SerbestBirak();
+        }
+    }
+}
