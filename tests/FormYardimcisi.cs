@@ -15,6 +15,19 @@ namespace Vigenere_Şifreleme.Testler
 
         public static void Tikla(this Form form, string ad) => form.Kontrol<Button>(ad).PerformClick();
 
+        // Korumalı On... metodunu çağırarak kontrolde bir olay doğurur (MouseEnter gibi)
+        public static void Olay(this Control kontrol, string ad, EventArgs e) =>
+            typeof(Control).GetMethod("On" + ad, Ozel).Invoke(kontrol, new object[] { e });
+
+        // Ekran değiştirme butonuna basar ve açılan yeni ekranı döndürür
+        public static T Gec<T>(this Form ekran, string buton) where T : Form
+        {
+            ekran.Show();
+            var oncekiler = Application.OpenForms.OfType<T>().ToList();
+            Assert.Empty(Cevapla(() => ekran.Tikla(buton)));
+            return Application.OpenForms.OfType<T>().Single(f => !oncekiler.Contains(f));
+        }
+
         // eylem sırasında açılan mesaj kutularının metnini toplayıp kapatır; dosya
         // diyaloğuna dosyaYolu yazılır (yoksa diyalog iptal edilir)
         public static List<string> Cevapla(Action eylem, string dosyaYolu = null)

@@ -485,6 +485,7 @@ namespace Vigenere_Şifreleme
             StartPosition = FormStartPosition.CenterScreen;
             Text = "SifreCoz";
             Load += SifreCoz_Load;
+            MouseClick += SifreCoz_MouseClick;
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
             groupBox1.ResumeLayout(false);

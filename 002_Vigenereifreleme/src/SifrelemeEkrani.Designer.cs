@@ -496,6 +496,8 @@ namespace Vigenere_Şifreleme
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Sifrele";
             Load += SifrelemeEkrani_Load;
+            MouseClick += SifrelemeEkrani_MouseClick;
+            Resize += sifrele_Resize;
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
             groupBox1.ResumeLayout(false);
