@@ -478,6 +478,7 @@ namespace Vigenere_Şifreleme
             StartPosition = FormStartPosition.CenterScreen;
             Text = "SifreCoz";
             Load += SifreCoz_Load;
+            MouseClick += SifreCoz_MouseClick;
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
             ayarlarbox.ResumeLayout(false);

@@ -173,6 +173,7 @@ namespace Vigenere_Şifreleme
                     return;
                 }
 
+                DuzMetin.Text = string.Empty;
                 StringBuilder cozulmusMetin = new StringBuilder();
 
                 int parcaUzunlugu = 5;

@@ -479,6 +479,8 @@ namespace Vigenere_Şifreleme
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "1";
             this.Load += new System.EventHandler(this.SifrelemeEkrani_Load);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SifrelemeEkrani_MouseClick);
+            this.Resize += new System.EventHandler(this.sifrele_Resize);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.ayarlarbox.ResumeLayout(false);
