@@ -10,7 +10,6 @@ namespace Vigenere_Şifreleme.Testler
 
         protected IkiEkranTesti()
         {
-            sifreleme.Show();
             cozme = sifreleme.Gec<SifreCoz>("sifrecözgecis");
         }
 
