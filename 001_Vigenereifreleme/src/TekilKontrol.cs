@@ -1,32 +1,38 @@
-using System.Threading;
+using System.IO;
 
 namespace Vigenere_Şifreleme
 {
-    // Programın tek bir kopyasının çalışmasını sağlayan kilit
+    // Programın tek bir kopyasının çalışmasını sağlayan kilit.
+    // Mono adlı Mutex'i süreçler arasında paylaşmadığı için geçici klasördeki bir dosya kilitlenir.
     public static class TekilKontrol
     {
-        private static Mutex mutex;
+        private static FileStream kilitDosyasi;
 
         // Kilidi al; başka bir kopya tutuyorsa false döner
         public static bool KilidiAl()
         {
-            var yeniMutex = new Mutex(true, "Vigenere_Şifreleme", out bool yeniOlusturuldu);
-            if (!yeniOlusturuldu)
+            FileStream dosya = null;
+            try
             {
-                yeniMutex.Dispose();
+                dosya = new FileStream(Path.Combine(Path.GetTempPath(), "Vigenere_Şifreleme.kilit"),
+                    FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                dosya.Lock(0, 1);
+            }
+            catch (IOException)
+            {
+                dosya?.Dispose();
                 return false;
             }
-            mutex = yeniMutex;
+            kilitDosyasi = dosya;
             return true;
         }
 
-        // Mutex'i serbest bırak; kilit tutulmuyorsa bir şey yapmaz
+        // Kilidi serbest bırak; kilit tutulmuyorsa bir şey yapmaz
         public static void SerbestBirak()
         {
-            if (mutex == null) return;
-            mutex.ReleaseMutex();
-            mutex.Dispose();
-            mutex = null;
+            if (kilitDosyasi == null) return;
+            kilitDosyasi.Dispose();
+            kilitDosyasi = null;
         }
     }
 }

@@ -88,9 +88,13 @@ namespace Vigenere_Şifreleme.Testler
         public void Kilit_tutulurken_ikinci_kopya_acilmaz_ekran_kapaninca_birakilir()
         {
             Assert.True(TekilKontrol.KilidiAl());
-            int acikEkranlar = Application.OpenForms.Count;
-            typeof(SifreCoz).Assembly.EntryPoint.Invoke(null, null);
-            Assert.Equal(acikEkranlar, Application.OpenForms.Count);
+            // İkinci kopya ayrı bir süreçtir; kilidi alamazsa Application.Run'a girmeden kendiliğinden biter
+            using (var ikinciKopya = System.Diagnostics.Process.Start(typeof(SifreCoz).Assembly.Location))
+            {
+                bool bitti = ikinciKopya.WaitForExit(30000);
+                if (!bitti) ikinciKopya.Kill();
+                Assert.True(bitti);
+            }
 
             new SifrelemeEkrani().Dispose();
             TekilKontrol.SerbestBirak();
