@@ -21,6 +21,8 @@ namespace Vigenere_Şifreleme
         public SifreCoz()
         {
             InitializeComponent();
+            // Mono hücre stili değişince hücreyi yeniden çizmez; animasyonun renkleri görünsün diye arayüz iş parçacığında çizdirilir
+            vigenereTablosu.CellStyleChanged += (s, e) => { if (vigenereTablosu.IsHandleCreated) vigenereTablosu.BeginInvoke(new Action(() => vigenereTablosu.InvalidateCell(e.ColumnIndex, e.RowIndex))); };
 
             //Uygulama ACILIRKEN
             ayarlarbox.Visible = false;

@@ -16,6 +16,8 @@ namespace Vigenere_Şifreleme
         public SifrelemeEkrani()
         {
             InitializeComponent();
+            // Mono hücre stili değişince hücreyi yeniden çizmez; animasyonun renkleri görünsün diye arayüz iş parçacığında çizdirilir
+            vigenereTablosu.CellStyleChanged += (s, e) => { if (vigenereTablosu.IsHandleCreated) vigenereTablosu.BeginInvoke(new Action(() => vigenereTablosu.InvalidateCell(e.ColumnIndex, e.RowIndex))); };
             ayarlarbox.Visible = false;
             // Any stored value other than "TR" selects the English alphabet.
             if (Secilendil.secilialfabe == "TR")
