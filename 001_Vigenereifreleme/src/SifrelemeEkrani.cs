@@ -103,7 +103,7 @@ namespace Vigenere_Şifreleme
             try
             {
                 // JSON dosyasýna yaz
-                await File.WriteAllTextAsync(@"C:\Users\kullanici\Desktop\Vigenere Sifreleme\GUI\bin\Debug\net8.0-windows\sifrelenmis_veri.json", json);
+                await File.WriteAllTextAsync(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sifrelenmis_veri.json"), json);
                 Console.WriteLine("Þifrelenmiþ metin JSON dosyasýna kaydedildi.");
             }
             catch (Exception ex)

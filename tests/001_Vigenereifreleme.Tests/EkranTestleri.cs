@@ -5,8 +5,8 @@ namespace Vigenere_Şifreleme.Testler
 {
     public class EkranTestleri
     {
-        // Ekranların JSON'u yazdığı yol; Linux'ta çalışma klasöründe bu adla bir dosyadır
-        private const string JsonYolu = @"C:\Users\kullanici\Desktop\Vigenere Sifreleme\GUI\bin\Debug\net8.0-windows\sifrelenmis_veri.json";
+        // Ekranların JSON'u yazdığı yer: programın klasörü
+        private static string JsonYolu(string dosya) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dosya);
 
         private static string Calistir(Form ekran, string metinKutusu, string buton, string metin, string anahtar)
         {
@@ -31,23 +31,25 @@ namespace Vigenere_Şifreleme.Testler
             return Calistir(ekran, "sifreliMetinTextBox", "cozButton", metin, anahtar);
         }
 
-        private static string KayitliMetin(string ad) => JsonDocument.Parse(File.ReadAllText(JsonYolu)).RootElement.GetProperty(ad).GetString();
+        private static string KayitliMetin(string dosya, string ad) => JsonDocument.Parse(File.ReadAllText(JsonYolu(dosya))).RootElement.GetProperty(ad).GetString();
 
         [Fact]
         public void Sifrele_harfleri_kaydirir_digerlerini_korur_ve_kaydeder()
         {
+            File.Delete(JsonYolu("sifrelenmis_veri.json"));
             using var ekran = new SifrelemeEkrani();
             Assert.Equal("Bcç, 1!", Calistir(ekran, "duzMetinTextBox", "sifreleButton", "Abc, 1!", "b"));
             FormYardimcisi.Bekle(() => ekran.Kontrol<Label>("label4").Text != "");
             Assert.Equal("Þifrelenmiþ Metin:", ekran.Kontrol<Label>("label4").Text);
-            Assert.Equal("Bcç, 1!", KayitliMetin("sifrelenmisMetin"));
+            Assert.Equal("Bcç, 1!", KayitliMetin("sifrelenmis_veri.json", "sifrelenmisMetin"));
         }
 
         [Fact]
         public void Coz_kirpilan_girdiyi_geri_cevirir_ve_kaydeder()
         {
+            File.Delete(JsonYolu("cozulmus_veri.json"));
             Assert.Equal("Abc, 1!", Coz("  Bcç, 1!  ", " b "));
-            Assert.Equal("Abc, 1!", KayitliMetin("cozulmusMetin"));
+            Assert.Equal("Abc, 1!", KayitliMetin("cozulmus_veri.json", "cozulmusMetin"));
         }
 
         [Fact]
