@@ -41,11 +41,11 @@ namespace Vigenere_Şifreleme
         {
             try
             {
-                // Upper-casing always uses tr-TR, so "i" becomes "İ" and "ı" becomes "I". With the
-                // English alphabet selected, "İ" is not in the set, and the filter below removes
-                // it.
-                string encryptedText = SifrelenmisMetin.Text.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Trim();
-                string keyword = AnahtarKelime.Text.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Trim();
+                // Upper-casing follows the selected alphabet: tr-TR turns "i" into "İ" and "ı" into
+                // "I", the English alphabet turns "i" into "I".
+                CultureInfo kultur = alfabe == ingilizceAlfabe ? CultureInfo.InvariantCulture : new System.Globalization.CultureInfo("tr-TR");
+                string encryptedText = SifrelenmisMetin.Text.ToUpper(kultur).Trim();
+                string keyword = AnahtarKelime.Text.ToUpper(kultur).Trim();
 
                 // Trim runs first, so whitespace-only input is treated as empty.
                 if (string.IsNullOrEmpty(encryptedText) || string.IsNullOrEmpty(keyword))
@@ -68,14 +68,13 @@ namespace Vigenere_Şifreleme
 
                 StringBuilder plainText = new StringBuilder();
 
-                // The text is handled in blocks of five, and the key is rebuilt for each block
-                // from its first letter. So only the first five keyword letters ever take part:
-                // key "ANAHTAR" on ten letters applies "ANAHT" twice.
+                // The text is handled in blocks of five, and the key goes on across blocks: each
+                // block's key starts at keyword letter i.
                 for (int i = 0; i < encryptedText.Length; i += 5)
                 {
                     // The last block may be shorter; twelve letters give blocks of 5, 5 and 2.
                     var chunk = encryptedText.Substring(i, Math.Min(5, encryptedText.Length - i));
-                    var chunkKey = AnahtariGenislet(chunk.Length, keyword);
+                    var chunkKey = AnahtariGenislet(chunk.Length, keyword.Substring(i % keyword.Length) + keyword.Substring(0, i % keyword.Length));
 
                     for (int j = 0; j < chunk.Length; j++)
                     {

@@ -15,13 +15,12 @@ namespace Vigenere_Şifreleme
         {
             try
             {
+                // Both inputs are upper-cased with the rules of the selected alphabet: Turkish
+                // turns 'i' into 'İ' and 'ı' into 'I', English turns 'i' into 'I'.
+                CultureInfo kultur = aktifAlfabe == ingilizceAlfabe ? CultureInfo.InvariantCulture : new CultureInfo("tr-TR");
                 // Metni ve anahtarı al
-                string duzMetin = DuzMetin.Text.ToUpper(new CultureInfo("tr-TR")).Trim();
-                // Both inputs are upper-cased with Turkish rules, so 'i' becomes 'İ' and 'ı'
-                // becomes 'I', matching the Turkish alphabet. With the English alphabet, a
-                // lowercase 'i' becomes 'İ', which that alphabet lacks, so the filter below drops
-                // it.
-                string anahtar = AnahtarKelime.Text.ToUpper(new CultureInfo("tr-TR")).Trim();
+                string duzMetin = DuzMetin.Text.ToUpper(kultur).Trim();
+                string anahtar = AnahtarKelime.Text.ToUpper(kultur).Trim();
 
                 // Alanların boş olup olmadığını kontrol et
                 if (string.IsNullOrEmpty(duzMetin) || string.IsNullOrEmpty(anahtar))
@@ -48,10 +47,8 @@ namespace Vigenere_Şifreleme
                 for (int i = 0; i < duzMetin.Length; i += blokUzunlugu)
                 {
                     string blok = duzMetin.Substring(i, Math.Min(blokUzunlugu, duzMetin.Length - i));
-                    // The key restarts at its first letter in every 5-letter block, so only its
-                    // first five letters are ever used. Key "AB" gives "ABABA" for each block, and
-                    // a 7-letter key never uses its last two letters.
-                    string tamAnahtar = AnahtariGenislet(blok.Length, anahtar);
+                    // The key goes on across blocks: each block's key starts at key letter i.
+                    string tamAnahtar = AnahtariGenislet(blok.Length, anahtar.Substring(i % anahtar.Length) + anahtar.Substring(0, i % anahtar.Length));
 
                     for (int j = 0; j < blok.Length; j++)
                     {

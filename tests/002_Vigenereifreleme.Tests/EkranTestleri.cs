@@ -7,10 +7,10 @@ namespace Vigenere_Şifreleme.Testler
         private string Cikti(Form ekran, string ad) => ekran.Kontrol<RichTextBox>(ad).Text;
 
         [Fact]
-        public void Sifrele_suzer_anahtari_her_bes_harfte_yeniden_baslatir_ve_gruplar()
+        public void Sifrele_suzer_anahtari_bloklar_boyunca_surdurur_ve_gruplar()
         {
             Assert.Empty(Calistir(sifreleme, "DuzMetin", "SifrelemeButton", "aaaaa aa1", "bc"));
-            Assert.Equal("BCBCB BC", Cikti(sifreleme, "SifrelenmisMetin"));
+            Assert.Equal("BCBCB CB", Cikti(sifreleme, "SifrelenmisMetin"));
         }
 
         [Fact]
@@ -32,12 +32,12 @@ namespace Vigenere_Şifreleme.Testler
         }
 
         [Fact]
-        public void Ingilizce_alfabe_her_ekranda_q_w_x_harflerini_tutar()
+        public void Ingilizce_alfabe_her_ekranda_q_w_x_ve_kucuk_i_harflerini_tutar()
         {
             foreach (var (ekran, girdi, cikti, buton, metin, beklenen) in new[]
             {
-                ((Form)sifreleme, "DuzMetin", "SifrelenmisMetin", "SifrelemeButton", "qwx", "RXY"),
-                (cozme, "SifrelenmisMetin", "DuzMetin", "SifreCozmeButton", "RXY", "QWX"),
+                ((Form)sifreleme, "DuzMetin", "SifrelenmisMetin", "SifrelemeButton", "qwxi", "RXYJ"),
+                (cozme, "SifrelenmisMetin", "DuzMetin", "SifreCozmeButton", "RXYi", "QWXH"),
             })
             {
                 Assert.Equal(new[] { "The alphabet has been successfully set to English." },
