@@ -131,7 +131,16 @@ namespace Vigenere_Şifreleme
                 SifreliMetinKyt.Location = new Point(313, 411);
             }
 
-            string imagePath1 = "foto/yataytr.png";
+            // An English alphabet carried over from the other screen takes its own images and sizes.
+            bool ingilizce = alfabe == ingilizceAlfabe;
+            if (ingilizce)
+            {
+                vigenereTablosu.Width = 549;
+                vigenereTablosu.Height = 653;
+                panel2.Width = 549;
+                panel3.Height = 653;
+            }
+            string imagePath1 = ingilizce ? "foto/yatayeng.png" : "foto/yataytr.png";
             if (File.Exists(imagePath1))
             {
                 panel2.BackgroundImage = Image.FromFile(imagePath1);
@@ -143,7 +152,7 @@ namespace Vigenere_Şifreleme
                 // background.
                 MessageBox.Show("Resim dosyası bulunamadı: " + imagePath1);
             }
-            string imagePath2 = "foto/dikeytr.png";
+            string imagePath2 = ingilizce ? "foto/dikeyeng.png" : "foto/dikeytr.png";
             if (File.Exists(imagePath2))
             {
                 panel3.BackgroundImage = Image.FromFile(imagePath2);
@@ -183,10 +192,9 @@ namespace Vigenere_Şifreleme
                 for (int i = 0; i < sifrelenmisMetin.Length; i += parcaUzunlugu)
                 {
                     string parca = sifrelenmisMetin.Substring(i, Math.Min(parcaUzunlugu, sifrelenmisMetin.Length - i));
-                    // The key is rebuilt for each chunk from its first letter, so it restarts
-                    // every 5 letters. With key "AB", chunks use "ABABA", then "ABABA" again, not
-                    // "BABAB".
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime);
+                    // The key goes on across chunks: each chunk's key starts at key letter i. With
+                    // key "AB", chunks use "ABABA", then "BABAB".
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(i % anahtarKelime.Length) + anahtarKelime.Substring(0, i % anahtarKelime.Length));
 
                     for (int j = 0; j < parca.Length; j++)
                     {
@@ -272,10 +280,11 @@ namespace Vigenere_Şifreleme
 
         private async void SifreCozmeButton_Click(object sender, EventArgs e)
         {
-            // Turkish casing maps 'i' to 'İ' and 'ı' to 'I', so lower-case Turkish input matches
-            // the upper-case alphabet arrays.
-            string sifrelenmisMetin = SifrelenmisMetin.Text.ToUpper(new CultureInfo("tr-TR")).Trim();
-            string anahtarKelime = AnahtarKelime.Text.ToUpper(new CultureInfo("tr-TR")).Trim();
+            // Casing follows the selected alphabet: Turkish maps 'i' to 'İ' and 'ı' to 'I', English
+            // maps 'i' to 'I', so lower-case input matches the upper-case alphabet arrays.
+            CultureInfo kultur = alfabe == ingilizceAlfabe ? CultureInfo.InvariantCulture : new CultureInfo("tr-TR");
+            string sifrelenmisMetin = SifrelenmisMetin.Text.ToUpper(kultur).Trim();
+            string anahtarKelime = AnahtarKelime.Text.ToUpper(kultur).Trim();
 
             if (string.IsNullOrEmpty(sifrelenmisMetin) || string.IsNullOrEmpty(anahtarKelime))
             {
@@ -360,6 +369,7 @@ namespace Vigenere_Şifreleme
                     string imagePath1 = "foto/yataytr.png";
                     if (File.Exists(imagePath1))
                     {
+                        panel2.BackgroundImage?.Dispose();
                         panel2.BackgroundImage = Image.FromFile(imagePath1);
                         panel2.BackgroundImageLayout = ImageLayout.None;
                     }
@@ -368,6 +378,7 @@ namespace Vigenere_Şifreleme
                     string imagePath2 = "foto/dikeytr.png";
                     if (File.Exists(imagePath2))
                     {
+                        panel3.BackgroundImage?.Dispose();
                         panel3.BackgroundImage = Image.FromFile(imagePath2);
                         panel3.BackgroundImageLayout = ImageLayout.None;
                     }
@@ -384,6 +395,7 @@ namespace Vigenere_Şifreleme
                     string imagePath1 = "foto/yatayeng.png";
                     if (File.Exists(imagePath1))
                     {
+                        panel2.BackgroundImage?.Dispose();
                         panel2.BackgroundImage = Image.FromFile(imagePath1);
                         panel2.BackgroundImageLayout = ImageLayout.None;
                     }
@@ -392,6 +404,7 @@ namespace Vigenere_Şifreleme
                     string imagePath2 = "foto/dikeyeng.png";
                     if (File.Exists(imagePath2))
                     {
+                        panel3.BackgroundImage?.Dispose();
                         panel3.BackgroundImage = Image.FromFile(imagePath2);
                         panel3.BackgroundImageLayout = ImageLayout.None;
                     }

@@ -85,11 +85,20 @@ namespace Vigenere_Şifreleme
         }
         private void SifrelemeEkrani_Load(object sender, EventArgs e)
         {
+            // An English alphabet carried over from the other screen takes its own images and sizes.
+            bool ingilizce = aktifAlfabe == ingilizceAlfabe;
+            if (ingilizce)
+            {
+                vigenereTablosu.Width = 549;
+                vigenereTablosu.Height = 653;
+                panel2.Width = 549;
+                panel3.Height = 653;
+            }
             // These texts and button positions also appear in uygdilisecim_SelectedIndexChanged,
             // and the two copies must stay in step.
             if (Secilendil.secilidil == "TR")
             {
-                string yataytrYolu = "foto/yataytr.png";
+                string yataytrYolu = ingilizce ? "foto/yatayeng.png" : "foto/yataytr.png";
                 // The image paths are relative to the working directory, and a missing file leaves
                 // the panel without an image.
                 if (System.IO.File.Exists(yataytrYolu))
@@ -98,7 +107,7 @@ namespace Vigenere_Şifreleme
                     panel2.BackgroundImageLayout = ImageLayout.None;
                 }
 
-                string dikeytrYolu = "foto/dikeytr.png";
+                string dikeytrYolu = ingilizce ? "foto/dikeyeng.png" : "foto/dikeytr.png";
                 if (System.IO.File.Exists(dikeytrYolu))
                 {
                     panel3.BackgroundImage = Image.FromFile(dikeytrYolu);
@@ -171,12 +180,6 @@ namespace Vigenere_Şifreleme
                     return;
                 }
 
-                // Anahtar kelimeyi en fazla 5 karakter ile sınırla
-                if (anahtarKelime.Length > 5)
-                {
-                    anahtarKelime = anahtarKelime.Substring(0, 5);
-                }
-
                 // Düz metni 5 karakterlik parçalara böl
                 List<string> duzMetinParcalari = new List<string>();
                 for (int i = 0; i < duzMetin.Length; i += 5)
@@ -188,10 +191,11 @@ namespace Vigenere_Şifreleme
 
                 foreach (var parca in duzMetinParcalari)
                 {
-                    // Each block calls AnahtariGenislet afresh, so the key restarts at its first
-                    // letter every five letters and only its first five letters can ever count.
-                    // With key "KEY", the text "ATTACKATDAWN" is paired with "KEYKE KEYKE KE".
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime);
+                    // The key goes on across blocks: a block starts at the key letter after the
+                    // last one used, and sifrelenmisMetin holds one letter per letter used so far.
+                    // With key "KEY", the text "ATTACKATDAWN" is paired with "KEYKE YKEYK EY".
+                    int kullanilan = sifrelenmisMetin.Length % anahtarKelime.Length;
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(kullanilan) + anahtarKelime.Substring(0, kullanilan));
 
                     for (int i = 0; i < parca.Length; i++)
                     {
@@ -203,16 +207,16 @@ namespace Vigenere_Şifreleme
 
                         if (satirIndex == -1 || sutunIndex == -1) continue;
 
-                        // Animasyon için paralel iki task
+                        // Animasyon için paralel iki task; hücreler arayüz iş parçacığında boyanır
                         Task sutunAnimasyonu = Task.Run(async () =>
                         {
                             for (int step = 0; step <= satirIndex; step++)
                             {
-                                vigenereTablosu.Rows[step].Cells[sutunIndex].Style.BackColor = Color.Blue;
+                                vigenereTablosu.Invoke(new Action(() => vigenereTablosu.Rows[step].Cells[sutunIndex].Style.BackColor = Color.Blue));
                                 await Task.Delay(200);
                                 if (step < satirIndex)
                                 {
-                                    vigenereTablosu.Rows[step].Cells[sutunIndex].Style.BackColor = Color.White;
+                                    vigenereTablosu.Invoke(new Action(() => vigenereTablosu.Rows[step].Cells[sutunIndex].Style.BackColor = Color.White));
                                 }
                             }
                         });
@@ -221,11 +225,11 @@ namespace Vigenere_Şifreleme
                         {
                             for (int step = 0; step <= sutunIndex; step++)
                             {
-                                vigenereTablosu.Rows[satirIndex].Cells[step].Style.BackColor = Color.Red;
+                                vigenereTablosu.Invoke(new Action(() => vigenereTablosu.Rows[satirIndex].Cells[step].Style.BackColor = Color.Red));
                                 await Task.Delay(200);
                                 if (step < sutunIndex)
                                 {
-                                    vigenereTablosu.Rows[satirIndex].Cells[step].Style.BackColor = Color.White;
+                                    vigenereTablosu.Invoke(new Action(() => vigenereTablosu.Rows[satirIndex].Cells[step].Style.BackColor = Color.White));
                                 }
                             }
                         });
@@ -279,8 +283,10 @@ namespace Vigenere_Şifreleme
             {
                 // The text is cleaned here and cleaned again inside VigenereAnimasyon. Repeating
                 // the cleanup on text that is already clean leaves it unchanged.
-                string duzMetin = DuzMetin.Text.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Trim();
-                string anahtarKelime = AnahtarKelime.Text.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Trim();
+                // Casing follows the selected alphabet, so an English 'i' becomes 'I', not 'İ'.
+                CultureInfo kultur = aktifAlfabe == ingilizceAlfabe ? CultureInfo.InvariantCulture : new System.Globalization.CultureInfo("tr-TR");
+                string duzMetin = DuzMetin.Text.ToUpper(kultur).Trim();
+                string anahtarKelime = AnahtarKelime.Text.ToUpper(kultur).Trim();
 
                 if (string.IsNullOrEmpty(duzMetin) || string.IsNullOrEmpty(anahtarKelime))
                 {
@@ -307,9 +313,9 @@ namespace Vigenere_Şifreleme
                 for (int i = 0; i < duzMetin.Length; i += parcaUzunlugu)
                 {
                     string parca = duzMetin.Substring(i, Math.Min(parcaUzunlugu, duzMetin.Length - i));
-                    // The key restarts at its first letter in every five-letter block, the same as
-                    // in VigenereAnimasyon, so both produce the same letters.
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime);
+                    // The key goes on across blocks from key letter i, the same as in
+                    // VigenereAnimasyon, so both produce the same letters.
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(i % anahtarKelime.Length) + anahtarKelime.Substring(0, i % anahtarKelime.Length));
 
                     for (int j = 0; j < parca.Length; j++)
                     {
@@ -399,12 +405,14 @@ namespace Vigenere_Şifreleme
                     string yataytrYolu = "foto/yataytr.png";
                     if (System.IO.File.Exists(yataytrYolu))
                     {
+                        panel2.BackgroundImage?.Dispose();
                         panel2.BackgroundImage = Image.FromFile(yataytrYolu);
                         panel2.BackgroundImageLayout = ImageLayout.None;
                     }
                     string dikeytrYolu = "foto/dikeytr.png";
                     if (System.IO.File.Exists(dikeytrYolu))
                     {
+                        panel3.BackgroundImage?.Dispose();
                         panel3.BackgroundImage = Image.FromFile(dikeytrYolu);
                         panel3.BackgroundImageLayout = ImageLayout.None;
                     }
@@ -421,12 +429,14 @@ namespace Vigenere_Şifreleme
                     string yatayengYolu = "foto/yatayeng.png";
                     if (System.IO.File.Exists(yatayengYolu))
                     {
+                        panel2.BackgroundImage?.Dispose();
                         panel2.BackgroundImage = Image.FromFile(yatayengYolu);
                         panel2.BackgroundImageLayout = ImageLayout.None;
                     }
                     string dikeyengYolu = "foto/dikeyeng.png";
                     if (System.IO.File.Exists(dikeyengYolu))
                     {
+                        panel3.BackgroundImage?.Dispose();
                         panel3.BackgroundImage = Image.FromFile(dikeyengYolu);
                         panel3.BackgroundImageLayout = ImageLayout.None;
                     }

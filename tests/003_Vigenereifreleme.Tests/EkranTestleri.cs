@@ -16,13 +16,17 @@ namespace Vigenere_Şifreleme.Testler
         }
 
         [Fact]
-        public void Sifrele_tabloda_harf_harf_gosterir_ve_besli_gruplar()
+        public void Sifrele_tabloda_harf_harf_arayuz_is_parcaciginda_gosterir_anahtari_surdurur_ve_besli_gruplar()
         {
-            Assert.Empty(Calistir(sifreleme, "DuzMetin", "SifrelemeButton", "aaa aaa1", "b"));
+            int arayuz = Thread.CurrentThread.ManagedThreadId;
+            bool baskaIsParcacigi = false;
+            Tablo(sifreleme).CellStyleChanged += (s, e) => baskaIsParcacigi |= Thread.CurrentThread.ManagedThreadId != arayuz;
+            Assert.Empty(Calistir(sifreleme, "DuzMetin", "SifrelemeButton", "aaa aaa1", "bc"));
             FormYardimcisi.Bekle(() => sifreleme.Kontrol<RichTextBox>("SifrelenmisMetin").Text == "B");
             // Anahtar harfi B'nin satırı ile düz harf A'nın sütununun kesişimi yanar
             Assert.Equal(Color.LightGreen, Tablo(sifreleme).Rows[1].Cells[0].Style.BackColor);
-            Assert.Equal("BBBBB B", Bitir(sifreleme, "SifrelenmisMetin", "BBBBB B"));
+            Assert.Equal("BCBCB C", Bitir(sifreleme, "SifrelenmisMetin", "BCBCB C"));
+            Assert.False(baskaIsParcacigi);
         }
 
         [Fact]
@@ -36,19 +40,21 @@ namespace Vigenere_Şifreleme.Testler
         }
 
         [Fact]
-        public void Coz_metni_geri_verir_ve_ikinci_cozmede_eskisini_silerek_yazar()
+        public void Coz_metni_anahtari_surdurerek_geri_verir_ve_ikinci_cozmede_eskisini_silerek_yazar()
         {
             for (int i = 0; i < 2; i++)
             {
-                Assert.Empty(Calistir(cozme, "SifrelenmisMetin", "SifreCozmeButton", "BC", "b"));
-                Assert.Equal("AB", Bitir(cozme, "DuzMetin", "AB"));
+                Assert.Empty(Calistir(cozme, "SifrelenmisMetin", "SifreCozmeButton", "BCBCBC", "bc"));
+                Assert.Equal("AAAAAA", Bitir(cozme, "DuzMetin", "AAAAAA"));
             }
         }
 
         [Fact]
-        public void Alfabe_tabloyu_yeniden_kurar_ve_diger_ekrana_tasinir()
+        public void Alfabe_tabloyu_yeniden_kurar_kucuk_i_harfini_tutar_ve_diger_ekrana_tasinir()
         {
             Assert.Single(FormYardimcisi.Cevapla(() => sifreleme.Kontrol<ComboBox>("alfabesecim").SelectedIndex = 1));
+            Assert.Empty(Calistir(sifreleme, "DuzMetin", "SifrelemeButton", "i", "b"));
+            Assert.Equal("J", Bitir(sifreleme, "SifrelenmisMetin", "J"));
             var tablo = Tablo(sifreleme);
             Assert.Equal((26, 26, 549, 653), (tablo.RowCount, tablo.ColumnCount, tablo.Width, tablo.Height));
             Assert.Equal((549, 653), (sifreleme.Kontrol<Panel>("panel2").Width, sifreleme.Kontrol<Panel>("panel3").Height));
@@ -57,6 +63,8 @@ namespace Vigenere_Şifreleme.Testler
 
             using var yeniCozme = sifreleme.Gec<SifreCoz>("sifrecözgecis");
             Assert.Equal((1, 26), (yeniCozme.Kontrol<ComboBox>("alfabesecim").SelectedIndex, Tablo(yeniCozme).RowCount));
+            Assert.Empty(Calistir(yeniCozme, "SifrelenmisMetin", "SifreCozmeButton", "i", "b"));
+            Assert.Equal("H", Bitir(yeniCozme, "DuzMetin", "H"));
             Assert.Single(FormYardimcisi.Cevapla(() => yeniCozme.Kontrol<ComboBox>("alfabesecim").SelectedIndex = 0));
             Assert.Equal((29, 612), (Tablo(yeniCozme).ColumnCount, Tablo(yeniCozme).Width));
             Assert.Equal("TR", Secilendil.secilialfabe);
