@@ -74,7 +74,7 @@ namespace Vigenere_Şifreleme
                 {
                     // The last block may be shorter; twelve letters give blocks of 5, 5 and 2.
                     var chunk = encryptedText.Substring(i, Math.Min(5, encryptedText.Length - i));
-                    var chunkKey = AnahtariGenislet(chunk.Length, keyword.Substring(i % keyword.Length) + keyword.Substring(0, i % keyword.Length));
+                    var chunkKey = AnahtariGenislet(chunk.Length, keyword, i);
 
                     for (int j = 0; j < chunk.Length; j++)
                     {
@@ -107,10 +107,11 @@ namespace Vigenere_Şifreleme
         }
         /// <summary>
         /// Repeats the keyword until it is hedefUzunluk letters long, so "KEY" at length 5 becomes
-        /// "KEYKE". An empty keyword yields the first alphabet letter repeated, which is a shift of
-        /// zero. A length of zero yields an empty string.
+        /// "KEYKE", starting at keyword letter baslangic, so start 5 gives "YKEYK". An empty keyword
+        /// yields the first alphabet letter repeated, which is a shift of zero. A length of zero
+        /// yields an empty string.
         /// </summary>
-        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime)
+        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime, int baslangic)
         {
             if (string.IsNullOrEmpty(anahtarKelime))
                 return new string(alfabe[0], hedefUzunluk); 
@@ -118,7 +119,7 @@ namespace Vigenere_Şifreleme
             StringBuilder genisletilmisAnahtar = new StringBuilder();
             for (int i = 0; i < hedefUzunluk; i++)
             {
-                genisletilmisAnahtar.Append(anahtarKelime[i % anahtarKelime.Length]);
+                genisletilmisAnahtar.Append(anahtarKelime[(baslangic + i) % anahtarKelime.Length]);
             }
 
             return genisletilmisAnahtar.ToString();

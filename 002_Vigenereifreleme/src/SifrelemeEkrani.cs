@@ -48,7 +48,7 @@ namespace Vigenere_Şifreleme
                 {
                     string blok = duzMetin.Substring(i, Math.Min(blokUzunlugu, duzMetin.Length - i));
                     // The key goes on across blocks: each block's key starts at key letter i.
-                    string tamAnahtar = AnahtariGenislet(blok.Length, anahtar.Substring(i % anahtar.Length) + anahtar.Substring(0, i % anahtar.Length));
+                    string tamAnahtar = AnahtariGenislet(blok.Length, anahtar, i);
 
                     for (int j = 0; j < blok.Length; j++)
                     {
@@ -93,7 +93,7 @@ namespace Vigenere_Şifreleme
         }
 
         // Anahtarı genişletme fonksiyonu
-        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime)
+        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime, int baslangic)
         {
             // An empty key yields repeated aktifAlfabe[0], which is 'A' at index 0 in both
             // alphabets, so the text would pass through unshifted. The caller already rejects an
@@ -105,8 +105,9 @@ namespace Vigenere_Şifreleme
             StringBuilder genisletilmisAnahtar = new StringBuilder();
             for (int i = 0; i < hedefUzunluk; i++)
             {
-                // The key is repeated cyclically. For example, length 5 with "KEY" gives "KEYKE".
-                genisletilmisAnahtar.Append(anahtarKelime[i % anahtarKelime.Length]);
+                // The key is repeated cyclically from letter baslangic. For example, length 5 with
+                // "KEY" gives "KEYKE" from 0 and "YKEYK" from 5.
+                genisletilmisAnahtar.Append(anahtarKelime[(baslangic + i) % anahtarKelime.Length]);
             }
             return genisletilmisAnahtar.ToString();
         }

@@ -194,7 +194,7 @@ namespace Vigenere_Şifreleme
                     string parca = sifrelenmisMetin.Substring(i, Math.Min(parcaUzunlugu, sifrelenmisMetin.Length - i));
                     // The key goes on across chunks: each chunk's key starts at key letter i. With
                     // key "AB", chunks use "ABABA", then "BABAB".
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(i % anahtarKelime.Length) + anahtarKelime.Substring(0, i % anahtarKelime.Length));
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime, i);
 
                     for (int j = 0; j < parca.Length; j++)
                     {
@@ -295,7 +295,7 @@ namespace Vigenere_Şifreleme
             await VigenereAnimasyonCozme(sifrelenmisMetin, anahtarKelime);
         }
 
-        private string AnahtariGenislet(int uzunluk, string anahtarKelime)
+        private string AnahtariGenislet(int uzunluk, string anahtarKelime, int baslangic)
         {
             // With an empty key, every key letter is alfabe[0], which has index 0 and leaves each
             // letter unchanged.
@@ -304,8 +304,9 @@ namespace Vigenere_Şifreleme
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < uzunluk; i++)
             {
-                // Cycles the key. For length 5 and key "KEY", the result is "KEYKE".
-                sb.Append(anahtarKelime[i % anahtarKelime.Length]);
+                // Cycles the key from letter baslangic. For length 5 and key "KEY", the result is
+                // "KEYKE" from 0 and "YKEYK" from 5.
+                sb.Append(anahtarKelime[(baslangic + i) % anahtarKelime.Length]);
             }
 
             return sb.ToString();

@@ -194,8 +194,7 @@ namespace Vigenere_Şifreleme
                     // The key goes on across blocks: a block starts at the key letter after the
                     // last one used, and sifrelenmisMetin holds one letter per letter used so far.
                     // With key "KEY", the text "ATTACKATDAWN" is paired with "KEYKE YKEYK EY".
-                    int kullanilan = sifrelenmisMetin.Length % anahtarKelime.Length;
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(kullanilan) + anahtarKelime.Substring(0, kullanilan));
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime, sifrelenmisMetin.Length);
 
                     for (int i = 0; i < parca.Length; i++)
                     {
@@ -315,7 +314,7 @@ namespace Vigenere_Şifreleme
                     string parca = duzMetin.Substring(i, Math.Min(parcaUzunlugu, duzMetin.Length - i));
                     // The key goes on across blocks from key letter i, the same as in
                     // VigenereAnimasyon, so both produce the same letters.
-                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime.Substring(i % anahtarKelime.Length) + anahtarKelime.Substring(0, i % anahtarKelime.Length));
+                    string genisletilmisAnahtar = AnahtariGenislet(parca.Length, anahtarKelime, i);
 
                     for (int j = 0; j < parca.Length; j++)
                     {
@@ -351,7 +350,7 @@ namespace Vigenere_Şifreleme
                 MessageBox.Show("Bir hata oluştu: " + ex.Message);
             }
         }
-        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime)
+        private string AnahtariGenislet(int hedefUzunluk, string anahtarKelime, int baslangic)
         {
             // An empty key repeats the alphabet's first letter, whose index is 0, so every letter
             // stays as it is.
@@ -360,8 +359,9 @@ namespace Vigenere_Şifreleme
             StringBuilder genisletilmisAnahtar = new StringBuilder();
             for (int i = 0; i < hedefUzunluk; i++)
             {
-                // This cycles the key to the target length. "KEY" stretched to 5 gives "KEYKE".
-                genisletilmisAnahtar.Append(anahtarKelime[i % anahtarKelime.Length]);
+                // This cycles the key to the target length from letter baslangic. "KEY" stretched
+                // to 5 gives "KEYKE" from 0 and "YKEYK" from 5.
+                genisletilmisAnahtar.Append(anahtarKelime[(baslangic + i) % anahtarKelime.Length]);
             }
             return genisletilmisAnahtar.ToString();
         }
